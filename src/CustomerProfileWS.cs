@@ -115,7 +115,7 @@ namespace CustomerProfileAPI.CustomerProfileWS {
         
         private OrderType orderField;
         
-        private CustomerType customerField;
+        private CustomerDataType customerField;
         
         private NameAndAddressType billToField;
         
@@ -195,7 +195,7 @@ namespace CustomerProfileAPI.CustomerProfileWS {
             }
         }
         
-        public CustomerType customer {
+        public CustomerDataType customer {
             get {
                 return this.customerField;
             }
@@ -1492,6 +1492,1504 @@ namespace CustomerProfileAPI.CustomerProfileWS {
             }
             set {
                 this.actionField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ANetApiResponseType {
+        
+        private MessageTypeEnum resultCodeField;
+        
+        private MessagesTypeMessage[] messagesField;
+
+        public MessageTypeEnum resultCode {
+            get {
+                return this.resultCodeField;
+            }
+            set {
+                this.resultCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public MessagesTypeMessage[] messages {
+            get {
+                return this.messagesField;
+            }
+            set {
+                this.messagesField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum MessageTypeEnum {
+        
+        Ok,
+        
+        Error,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class MessagesTypeMessage {
+        
+        private string codeField;
+        
+        private string textField;
+
+        public string code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum ValidationModeEnum {
+        
+        none,
+        
+        testMode,
+        
+        liveMode,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum SplitTenderStatusEnum {
+        
+        completed,
+        
+        held,
+        
+        voided,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum EcheckTypeEnum {
+        
+        PPD,
+        
+        WEB,
+        
+        CCD,
+        
+        TEL,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum BankAccountTypeEnum {
+        
+        checking,
+        
+        savings,
+        
+        businessChecking,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum CustomerTypeEnum {
+        
+        individual,
+        
+        business,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PaymentScheduleTypeInterval {
+        
+        private short lengthField;
+        
+        private ARBSubscriptionUnitEnum unitField;
+
+        public short length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+            }
+        }
+        
+        public ARBSubscriptionUnitEnum unit {
+            get {
+                return this.unitField;
+            }
+            set {
+                this.unitField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum ARBSubscriptionUnitEnum {
+        
+        days,
+        
+        months,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    public enum ARBSubscriptionStatusEnum {
+        
+        active,
+        
+        expired,
+        
+        suspended,
+        
+        canceled,
+        
+        terminated,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class OrderType {
+        
+        private string invoiceNumberField;
+        
+        private string descriptionField;
+
+        public string invoiceNumber {
+            get {
+                return this.invoiceNumberField;
+            }
+            set {
+                this.invoiceNumberField = value;
+            }
+        }
+        
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DriversLicenseType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DriversLicenseBaseType {
+        
+        private string stateField;
+        
+        private string dateOfBirthField;
+
+        public string state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        public string dateOfBirth {
+            get {
+                return this.dateOfBirthField;
+            }
+            set {
+                this.dateOfBirthField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DriversLicenseType : DriversLicenseBaseType {
+        
+        private string numberField;
+
+        public string number {
+            get {
+                return this.numberField;
+            }
+            set {
+                this.numberField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SettingType {
+        
+        private string settingNameField;
+        
+        private string settingValueField;
+
+        public string settingName {
+            get {
+                return this.settingNameField;
+            }
+            set {
+                this.settingNameField = value;
+            }
+        }
+        
+        public string settingValue {
+            get {
+                return this.settingValueField;
+            }
+            set {
+                this.settingValueField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerProfileMaskedType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerProfileExType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerProfileType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerProfileBaseType {
+        
+        private string merchantCustomerIdField;
+        
+        private string descriptionField;
+        
+        private string emailField;
+
+        public string merchantCustomerId {
+            get {
+                return this.merchantCustomerIdField;
+            }
+            set {
+                this.merchantCustomerIdField = value;
+            }
+        }
+        
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerProfileType : CustomerProfileBaseType {
+        
+        private CustomerPaymentProfileType[] paymentProfilesField;
+        
+        private CustomerAddressType[] shipToListField;
+
+        [System.Xml.Serialization.XmlElementAttribute("paymentProfiles")]
+        public CustomerPaymentProfileType[] paymentProfiles {
+            get {
+                return this.paymentProfilesField;
+            }
+            set {
+                this.paymentProfilesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("shipToList")]
+        public CustomerAddressType[] shipToList {
+            get {
+                return this.shipToListField;
+            }
+            set {
+                this.shipToListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerProfileMaskedType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerProfileExType : CustomerProfileBaseType {
+        
+        private long customerProfileIdField;
+
+        public long customerProfileId {
+            get {
+                return this.customerProfileIdField;
+            }
+            set {
+                this.customerProfileIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerProfileMaskedType : CustomerProfileExType {
+        
+        private CustomerPaymentProfileMaskedType[] paymentProfilesField;
+        
+        private CustomerAddressExType[] shipToListField;
+
+        [System.Xml.Serialization.XmlElementAttribute("paymentProfiles")]
+        public CustomerPaymentProfileMaskedType[] paymentProfiles {
+            get {
+                return this.paymentProfilesField;
+            }
+            set {
+                this.paymentProfilesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("shipToList")]
+        public CustomerAddressExType[] shipToList {
+            get {
+                return this.shipToListField;
+            }
+            set {
+                this.shipToListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerPaymentProfileMaskedType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerPaymentProfileType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerPaymentProfileExType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerPaymentProfileBaseType {
+        
+        private CustomerTypeEnum customerTypeField;
+        
+        private bool customerTypeFieldSpecified;
+        
+        private CustomerAddressType billToField;
+
+        public CustomerTypeEnum customerType {
+            get {
+                return this.customerTypeField;
+            }
+            set {
+                this.customerTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customerTypeSpecified {
+            get {
+                return this.customerTypeFieldSpecified;
+            }
+            set {
+                this.customerTypeFieldSpecified = value;
+            }
+        }
+        
+        public CustomerAddressType billTo {
+            get {
+                return this.billToField;
+            }
+            set {
+                this.billToField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerPaymentProfileExType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerPaymentProfileType : CustomerPaymentProfileBaseType {
+        
+        private PaymentType paymentField;
+
+        public PaymentType payment {
+            get {
+                return this.paymentField;
+            }
+            set {
+                this.paymentField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerPaymentProfileExType : CustomerPaymentProfileType {
+        
+        private long customerPaymentProfileIdField;
+
+        public long customerPaymentProfileId {
+            get {
+                return this.customerPaymentProfileIdField;
+            }
+            set {
+                this.customerPaymentProfileIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerPaymentProfileMaskedType : CustomerPaymentProfileBaseType {
+        
+        private long customerPaymentProfileIdField;
+        
+        private PaymentMaskedType paymentField;
+
+        public long customerPaymentProfileId {
+            get {
+                return this.customerPaymentProfileIdField;
+            }
+            set {
+                this.customerPaymentProfileIdField = value;
+            }
+        }
+        
+        public PaymentMaskedType payment {
+            get {
+                return this.paymentField;
+            }
+            set {
+                this.paymentField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PaymentMaskedType {
+        
+        private object ItemField;
+
+        [System.Xml.Serialization.XmlElementAttribute("bankAccount", typeof(BankAccountMaskedType))]
+        [System.Xml.Serialization.XmlElementAttribute("creditCard", typeof(CreditCardSimpleType))]
+        public object Item {
+            get {
+                return this.ItemField;
+            }
+            set {
+                this.ItemField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileTransRefundType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileTransPriorAuthCaptureType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileTransOrderType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileTransAuthOnlyType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileTransAuthCaptureType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransAmountType {
+        
+        private decimal amountField;
+
+        public decimal amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileTransAuthOnlyType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileTransAuthCaptureType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransOrderType : ProfileTransAmountType {
+        
+        private long customerProfileIdField;
+        
+        private long customerPaymentProfileIdField;
+        
+        private long customerShippingAddressIdField;
+        
+        private bool customerShippingAddressIdFieldSpecified;
+        
+        private OrderType orderField;
+        
+        private long splitTenderIdField;
+        
+        private bool splitTenderIdFieldSpecified;
+
+        public long customerProfileId {
+            get {
+                return this.customerProfileIdField;
+            }
+            set {
+                this.customerProfileIdField = value;
+            }
+        }
+        
+        public long customerPaymentProfileId {
+            get {
+                return this.customerPaymentProfileIdField;
+            }
+            set {
+                this.customerPaymentProfileIdField = value;
+            }
+        }
+        
+        public long customerShippingAddressId {
+            get {
+                return this.customerShippingAddressIdField;
+            }
+            set {
+                this.customerShippingAddressIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool customerShippingAddressIdSpecified {
+            get {
+                return this.customerShippingAddressIdFieldSpecified;
+            }
+            set {
+                this.customerShippingAddressIdFieldSpecified = value;
+            }
+        }
+        
+        public OrderType order {
+            get {
+                return this.orderField;
+            }
+            set {
+                this.orderField = value;
+            }
+        }
+        
+        public long splitTenderId {
+            get {
+                return this.splitTenderIdField;
+            }
+            set {
+                this.splitTenderIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool splitTenderIdSpecified {
+            get {
+                return this.splitTenderIdFieldSpecified;
+            }
+            set {
+                this.splitTenderIdFieldSpecified = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransAuthOnlyType : ProfileTransOrderType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransAuthCaptureType : ProfileTransOrderType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransPriorAuthCaptureType : ProfileTransAmountType {
+        
+        private long customerProfileIdField;
+        
+        private long customerPaymentProfileIdField;
+        
+        private string transIdField;
+
+        public long customerProfileId {
+            get {
+                return this.customerProfileIdField;
+            }
+            set {
+                this.customerProfileIdField = value;
+            }
+        }
+        
+        public long customerPaymentProfileId {
+            get {
+                return this.customerPaymentProfileIdField;
+            }
+            set {
+                this.customerPaymentProfileIdField = value;
+            }
+        }
+        
+        public string transId {
+            get {
+                return this.transIdField;
+            }
+            set {
+                this.transIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransRefundType : ProfileTransAmountType {
+        
+        private long customerProfileIdField;
+        
+        private long customerPaymentProfileIdField;
+        
+        private string transIdField;
+
+        public long customerProfileId {
+            get {
+                return this.customerProfileIdField;
+            }
+            set {
+                this.customerProfileIdField = value;
+            }
+        }
+        
+        public long customerPaymentProfileId {
+            get {
+                return this.customerPaymentProfileIdField;
+            }
+            set {
+                this.customerPaymentProfileIdField = value;
+            }
+        }
+        
+        public string transId {
+            get {
+                return this.transIdField;
+            }
+            set {
+                this.transIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransVoidType {
+        
+        private long customerProfileIdField;
+        
+        private long customerPaymentProfileIdField;
+        
+        private string transIdField;
+
+        public long customerProfileId {
+            get {
+                return this.customerProfileIdField;
+            }
+            set {
+                this.customerProfileIdField = value;
+            }
+        }
+        
+        public long customerPaymentProfileId {
+            get {
+                return this.customerPaymentProfileIdField;
+            }
+            set {
+                this.customerPaymentProfileIdField = value;
+            }
+        }
+        
+        public string transId {
+            get {
+                return this.transIdField;
+            }
+            set {
+                this.transIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileTransactionType {
+        
+        private object ItemField;
+
+        [System.Xml.Serialization.XmlElementAttribute("profileTransAuthCapture", typeof(ProfileTransAuthCaptureType))]
+        [System.Xml.Serialization.XmlElementAttribute("profileTransAuthOnly", typeof(ProfileTransAuthOnlyType))]
+        [System.Xml.Serialization.XmlElementAttribute("profileTransPriorAuthCapture", typeof(ProfileTransPriorAuthCaptureType))]
+        [System.Xml.Serialization.XmlElementAttribute("profileTransRefund", typeof(ProfileTransRefundType))]
+        [System.Xml.Serialization.XmlElementAttribute("profileTransVoid", typeof(ProfileTransVoidType))]
+        public object Item {
+            get {
+                return this.ItemField;
+            }
+            set {
+                this.ItemField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetSettledBatchListRequestType {
+        
+        private bool includeStatisticsField;
+        
+        private System.DateTime firstSettlementDateField;
+        
+        private bool firstSettlementDateFieldSpecified;
+        
+        private System.DateTime lastSettlementDateField;
+        
+        private bool lastSettlementDateFieldSpecified;
+
+        public bool includeStatistics {
+            get {
+                return this.includeStatisticsField;
+            }
+            set {
+                this.includeStatisticsField = value;
+            }
+        }
+        
+        public System.DateTime firstSettlementDate {
+            get {
+                return this.firstSettlementDateField;
+            }
+            set {
+                this.firstSettlementDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool firstSettlementDateSpecified {
+            get {
+                return this.firstSettlementDateFieldSpecified;
+            }
+            set {
+                this.firstSettlementDateFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime lastSettlementDate {
+            get {
+                return this.lastSettlementDateField;
+            }
+            set {
+                this.lastSettlementDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lastSettlementDateSpecified {
+            get {
+                return this.lastSettlementDateFieldSpecified;
+            }
+            set {
+                this.lastSettlementDateFieldSpecified = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetBatchStatisticsRequestType {
+        
+        private string batchIdField;
+
+        public string batchId {
+            get {
+                return this.batchIdField;
+            }
+            set {
+                this.batchIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetTransactionListRequestType {
+        
+        private string batchIdField;
+
+        public string batchId {
+            get {
+                return this.batchIdField;
+            }
+            set {
+                this.batchIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetUnsettledTransactionListRequestType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TransactionDetailsType {
+        
+        private string transIdField;
+        
+        private long splitTenderIdField;
+        
+        private bool splitTenderIdFieldSpecified;
+        
+        private System.DateTime submitTimeUTCField;
+        
+        private string transactionTypeField;
+        
+        private string transactionStatusField;
+        
+        private decimal authAmountField;
+        
+        private decimal settleAmountField;
+        
+        private BatchDetailsType batchField;
+        
+        private OrderType orderField;
+        
+        private PaymentMaskedType paymentField;
+
+        public string transId {
+            get {
+                return this.transIdField;
+            }
+            set {
+                this.transIdField = value;
+            }
+        }
+        
+        public long splitTenderId {
+            get {
+                return this.splitTenderIdField;
+            }
+            set {
+                this.splitTenderIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool splitTenderIdSpecified {
+            get {
+                return this.splitTenderIdFieldSpecified;
+            }
+            set {
+                this.splitTenderIdFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime submitTimeUTC {
+            get {
+                return this.submitTimeUTCField;
+            }
+            set {
+                this.submitTimeUTCField = value;
+            }
+        }
+        
+        public string transactionType {
+            get {
+                return this.transactionTypeField;
+            }
+            set {
+                this.transactionTypeField = value;
+            }
+        }
+        
+        public string transactionStatus {
+            get {
+                return this.transactionStatusField;
+            }
+            set {
+                this.transactionStatusField = value;
+            }
+        }
+        
+        public decimal authAmount {
+            get {
+                return this.authAmountField;
+            }
+            set {
+                this.authAmountField = value;
+            }
+        }
+        
+        public decimal settleAmount {
+            get {
+                return this.settleAmountField;
+            }
+            set {
+                this.settleAmountField = value;
+            }
+        }
+        
+        public BatchDetailsType batch {
+            get {
+                return this.batchField;
+            }
+            set {
+                this.batchField = value;
+            }
+        }
+        
+        public OrderType order {
+            get {
+                return this.orderField;
+            }
+            set {
+                this.orderField = value;
+            }
+        }
+        
+        public PaymentMaskedType payment {
+            get {
+                return this.paymentField;
+            }
+            set {
+                this.paymentField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ARBCreateSubscriptionResponseType : ANetApiResponseType {
+        
+        private long subscriptionIdField;
+
+        public long subscriptionId {
+            get {
+                return this.subscriptionIdField;
+            }
+            set {
+                this.subscriptionIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ARBUpdateSubscriptionResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ARBCancelSubscriptionResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ARBGetSubscriptionStatusResponseType : ANetApiResponseType {
+        
+        private ARBSubscriptionStatusEnum statusField;
+        
+        private bool statusFieldSpecified;
+
+        public ARBSubscriptionStatusEnum status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool statusSpecified {
+            get {
+                return this.statusFieldSpecified;
+            }
+            set {
+                this.statusFieldSpecified = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateCustomerProfileResponseType : ANetApiResponseType {
+        
+        private long customerProfileIdField;
+        
+        private long[] customerPaymentProfileIdListField;
+        
+        private long[] customerShippingAddressIdListField;
+
+        public long customerProfileId {
+            get {
+                return this.customerProfileIdField;
+            }
+            set {
+                this.customerProfileIdField = value;
+            }
+        }
+        
+        public long[] customerPaymentProfileIdList {
+            get {
+                return this.customerPaymentProfileIdListField;
+            }
+            set {
+                this.customerPaymentProfileIdListField = value;
+            }
+        }
+        
+        public long[] customerShippingAddressIdList {
+            get {
+                return this.customerShippingAddressIdListField;
+            }
+            set {
+                this.customerShippingAddressIdListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateCustomerPaymentProfileResponseType : ANetApiResponseType {
+        
+        private long customerPaymentProfileIdField;
+
+        public long customerPaymentProfileId {
+            get {
+                return this.customerPaymentProfileIdField;
+            }
+            set {
+                this.customerPaymentProfileIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateCustomerShippingAddressResponseType : ANetApiResponseType {
+        
+        private long customerAddressIdField;
+
+        public long customerAddressId {
+            get {
+                return this.customerAddressIdField;
+            }
+            set {
+                this.customerAddressIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetCustomerProfileResponseType : ANetApiResponseType {
+        
+        private CustomerProfileMaskedType profileField;
+
+        public CustomerProfileMaskedType profile {
+            get {
+                return this.profileField;
+            }
+            set {
+                this.profileField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetCustomerPaymentProfileResponseType : ANetApiResponseType {
+        
+        private CustomerPaymentProfileMaskedType paymentProfileField;
+
+        public CustomerPaymentProfileMaskedType paymentProfile {
+            get {
+                return this.paymentProfileField;
+            }
+            set {
+                this.paymentProfileField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetCustomerShippingAddressResponseType : ANetApiResponseType {
+        
+        private CustomerAddressExType addressField;
+
+        public CustomerAddressExType address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateCustomerProfileResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateCustomerPaymentProfileResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateCustomerShippingAddressResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DeleteCustomerProfileResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DeleteCustomerPaymentProfileResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DeleteCustomerShippingAddressResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateCustomerProfileTransactionResponseType : ANetApiResponseType {
+        
+        private string transIdField;
+
+        public string transId {
+            get {
+                return this.transIdField;
+            }
+            set {
+                this.transIdField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ValidateCustomerPaymentProfileResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetCustomerProfileIdsResponseType : ANetApiResponseType {
+        
+        private long[] idsField;
+
+        public long[] ids {
+            get {
+                return this.idsField;
+            }
+            set {
+                this.idsField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetHostedProfilePageResponseType : ANetApiResponseType {
+        
+        private string tokenField;
+
+        public string token {
+            get {
+                return this.tokenField;
+            }
+            set {
+                this.tokenField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateSplitTenderGroupResponseType : ANetApiResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetTransactionDetailsResponseType : ANetApiResponseType {
+        
+        private TransactionDetailsType transactionField;
+
+        public TransactionDetailsType transaction {
+            get {
+                return this.transactionField;
+            }
+            set {
+                this.transactionField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetSettledBatchListResponseType : ANetApiResponseType {
+        
+        private BatchDetailsType[] batchListField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("batch", IsNullable=false)]
+        public BatchDetailsType[] batchList {
+            get {
+                return this.batchListField;
+            }
+            set {
+                this.batchListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetBatchStatisticsResponseType : ANetApiResponseType {
+        
+        private BatchDetailsType batchField;
+
+        public BatchDetailsType batch {
+            get {
+                return this.batchField;
+            }
+            set {
+                this.batchField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetTransactionListResponseType : ANetApiResponseType {
+        
+        private TransactionSummaryType[] transactionsField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("transaction", IsNullable=false)]
+        public TransactionSummaryType[] transactions {
+            get {
+                return this.transactionsField;
+            }
+            set {
+                this.transactionsField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetUnsettledTransactionListResponseType : ANetApiResponseType {
+        
+        private TransactionSummaryType[] transactionsField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("transaction", IsNullable=false)]
+        public TransactionSummaryType[] transactions {
+            get {
+                return this.transactionsField;
+            }
+            set {
+                this.transactionsField = value;
             }
         }
     }
