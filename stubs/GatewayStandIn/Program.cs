@@ -31,7 +31,17 @@ namespace GatewayStandIn {
             var listener = new HttpListener();
             listener.Prefixes.Add("http://localhost:" + port + "/");
             listener.Start();
-            new Thread(() => { while (true) Answer(gateway, listener.GetContext()); }) { IsBackground = true }.Start();
+            new Thread(() => {
+                while (true) {
+                    var context = listener.GetContext();
+                    try {
+                        Answer(gateway, context);
+                    } catch (Exception e) {
+                        Console.Error.WriteLine(e);
+                        context.Response.Abort();
+                    }
+                }
+            }) { IsBackground = true }.Start();
         }
 
         static void Answer(Gateway gateway, HttpListenerContext context) {
