@@ -1,7 +1,11 @@
 // Part of the stand-in for the payment gateway (see Program.cs): the operations of Service.cs,
 // with their names and parameters, answered from the state kept here.
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using CustomerProfileAPI.CustomerProfileWS;
 
 namespace GatewayStandIn {
@@ -15,7 +19,18 @@ namespace GatewayStandIn {
     }
 
     public class Gateway {
+        class Profile {
+            public CustomerProfileExType Customer;
+            public readonly Dictionary<long, CustomerPaymentProfileExType> PaymentProfiles = new Dictionary<long, CustomerPaymentProfileExType>();
+            public readonly Dictionary<long, CustomerAddressExType> Addresses = new Dictionary<long, CustomerAddressExType>();
+        }
+
         readonly string name, transactionKey;
+
+        readonly Dictionary<long, Profile> profiles = new Dictionary<long, Profile>();
+
+        // The last id given to anything stored here.
+        long lastId = 1000;
 
         public Gateway(string name, string transactionKey) {
             this.name = name;
@@ -49,6 +64,201 @@ namespace GatewayStandIn {
 
         public ANetApiResponseType AuthenticateTest(MerchantAuthenticationType merchantAuthentication) {
             return new ANetApiResponseType();
+        }
+
+        public CreateCustomerProfileResponseType CreateCustomerProfile(MerchantAuthenticationType merchantAuthentication, CustomerProfileType profile, ValidationModeEnum validationMode) {
+            CheckUnique(profile.merchantCustomerId, 0);
+            var paymentProfiles = profile.paymentProfiles ?? new CustomerPaymentProfileType[0];
+            foreach (var paymentProfile in paymentProfiles)
+                Validate(paymentProfile.payment, validationMode);
+            var stored = new Profile { Customer = Copy<CustomerProfileExType>(profile) };
+            profiles[stored.Customer.customerProfileId = ++lastId] = stored;
+            return new CreateCustomerProfileResponseType {
+                customerProfileId = stored.Customer.customerProfileId,
+                customerPaymentProfileIdList = Array.ConvertAll(paymentProfiles, p => Add(stored, p)),
+                customerShippingAddressIdList = Array.ConvertAll(profile.shipToList ?? new CustomerAddressType[0], a => Add(stored, a)) };
+        }
+
+        public CreateCustomerPaymentProfileResponseType CreateCustomerPaymentProfile(MerchantAuthenticationType merchantAuthentication, long customerProfileId, CustomerPaymentProfileType paymentProfile, ValidationModeEnum validationMode) {
+            var profile = Find(profiles, customerProfileId, "customer profile");
+            Validate(paymentProfile.payment, validationMode);
+            return new CreateCustomerPaymentProfileResponseType { customerPaymentProfileId = Add(profile, paymentProfile) };
+        }
+
+        public CreateCustomerShippingAddressResponseType CreateCustomerShippingAddress(MerchantAuthenticationType merchantAuthentication, long customerProfileId, CustomerAddressType address) {
+            return new CreateCustomerShippingAddressResponseType { customerAddressId = Add(Find(profiles, customerProfileId, "customer profile"), address) };
+        }
+
+        public GetCustomerProfileResponseType GetCustomerProfile(MerchantAuthenticationType merchantAuthentication, long customerProfileId) {
+            var profile = Find(profiles, customerProfileId, "customer profile");
+            var masked = Copy<CustomerProfileMaskedType>(profile.Customer);
+            masked.paymentProfiles = profile.PaymentProfiles.Values.Select(Mask).ToArray();
+            masked.shipToList = profile.Addresses.Values.ToArray();
+            return new GetCustomerProfileResponseType { profile = masked };
+        }
+
+        public GetCustomerPaymentProfileResponseType GetCustomerPaymentProfile(MerchantAuthenticationType merchantAuthentication, long customerProfileId, long customerPaymentProfileId) {
+            var paymentProfiles = Find(profiles, customerProfileId, "customer profile").PaymentProfiles;
+            return new GetCustomerPaymentProfileResponseType { paymentProfile = Mask(Find(paymentProfiles, customerPaymentProfileId, "payment profile")) };
+        }
+
+        public GetCustomerShippingAddressResponseType GetCustomerShippingAddress(MerchantAuthenticationType merchantAuthentication, long customerProfileId, long customerAddressId) {
+            var addresses = Find(profiles, customerProfileId, "customer profile").Addresses;
+            return new GetCustomerShippingAddressResponseType { address = Find(addresses, customerAddressId, "shipping address") };
+        }
+
+        public UpdateCustomerProfileResponseType UpdateCustomerProfile(MerchantAuthenticationType merchantAuthentication, CustomerProfileExType profile) {
+            var stored = Find(profiles, profile.customerProfileId, "customer profile");
+            CheckUnique(profile.merchantCustomerId, profile.customerProfileId);
+            Merge(profile, stored.Customer);
+            return new UpdateCustomerProfileResponseType();
+        }
+
+        public UpdateCustomerPaymentProfileResponseType UpdateCustomerPaymentProfile(MerchantAuthenticationType merchantAuthentication, long customerProfileId, CustomerPaymentProfileExType paymentProfile, ValidationModeEnum validationMode) {
+            var paymentProfiles = Find(profiles, customerProfileId, "customer profile").PaymentProfiles;
+            var stored = Find(paymentProfiles, paymentProfile.customerPaymentProfileId, "payment profile");
+            var item = paymentProfile.payment?.Item;
+            // A number sent back masked, as the gateway answered it, keeps the stored one.
+            if (item != null && item.GetType() == stored.payment.Item.GetType())
+                foreach (var property in item.GetType().GetProperties())
+                    if ((property.GetValue(item) as string ?? "").StartsWith("XXXX"))
+                        property.SetValue(item, property.GetValue(stored.payment.Item));
+            Validate(paymentProfile.payment, validationMode);
+            paymentProfiles[paymentProfile.customerPaymentProfileId] = paymentProfile;
+            return new UpdateCustomerPaymentProfileResponseType();
+        }
+
+        public UpdateCustomerShippingAddressResponseType UpdateCustomerShippingAddress(MerchantAuthenticationType merchantAuthentication, long customerProfileId, CustomerAddressExType address) {
+            var addresses = Find(profiles, customerProfileId, "customer profile").Addresses;
+            Find(addresses, address.customerAddressId, "shipping address");
+            addresses[address.customerAddressId] = address;
+            return new UpdateCustomerShippingAddressResponseType();
+        }
+
+        public DeleteCustomerProfileResponseType DeleteCustomerProfile(MerchantAuthenticationType merchantAuthentication, long customerProfileId) {
+            Remove(profiles, customerProfileId, "customer profile");
+            return new DeleteCustomerProfileResponseType();
+        }
+
+        public DeleteCustomerPaymentProfileResponseType DeleteCustomerPaymentProfile(MerchantAuthenticationType merchantAuthentication, long customerProfileId, long customerPaymentProfileId) {
+            Remove(Find(profiles, customerProfileId, "customer profile").PaymentProfiles, customerPaymentProfileId, "payment profile");
+            return new DeleteCustomerPaymentProfileResponseType();
+        }
+
+        public DeleteCustomerShippingAddressResponseType DeleteCustomerShippingAddress(MerchantAuthenticationType merchantAuthentication, long customerProfileId, long customerAddressId) {
+            Remove(Find(profiles, customerProfileId, "customer profile").Addresses, customerAddressId, "shipping address");
+            return new DeleteCustomerShippingAddressResponseType();
+        }
+
+        public ValidateCustomerPaymentProfileResponseType ValidateCustomerPaymentProfile(MerchantAuthenticationType merchantAuthentication, long customerProfileId, long customerPaymentProfileId, long customerShippingAddressId, string cardCode, ValidationModeEnum validationMode) {
+            var profile = Find(profiles, customerProfileId, "customer profile");
+            var paymentProfile = Find(profile.PaymentProfiles, customerPaymentProfileId, "payment profile");
+            if (customerShippingAddressId != 0)
+                Find(profile.Addresses, customerShippingAddressId, "shipping address");
+            if (cardCode != null && !Regex.IsMatch(cardCode, @"^\d{3,4}$"))
+                throw new Refusal("E00013", "The card code must have 3 or 4 digits.");
+            Validate(paymentProfile.payment, validationMode);
+            return new ValidateCustomerPaymentProfileResponseType();
+        }
+
+        public GetCustomerProfileIdsResponseType GetCustomerProfileIds(MerchantAuthenticationType merchantAuthentication) {
+            return new GetCustomerProfileIdsResponseType { ids = profiles.Keys.ToArray() };
+        }
+
+        public GetHostedProfilePageResponseType GetHostedProfilePage(MerchantAuthenticationType merchantAuthentication, long customerProfileId, [System.Xml.Serialization.XmlArrayItemAttribute("setting", IsNullable=false)] SettingType[] hostedProfileSettings) {
+            Find(profiles, customerProfileId, "customer profile");
+            return new GetHostedProfilePageResponseType { token = Guid.NewGuid().ToString("N") };
+        }
+
+        void CheckUnique(string merchantCustomerId, long customerProfileId) {
+            if (merchantCustomerId != null && profiles.Values.Any(p => p.Customer.merchantCustomerId == merchantCustomerId && p.Customer.customerProfileId != customerProfileId))
+                throw new Refusal("E00039", "A customer profile with merchantCustomerId " + merchantCustomerId + " already exists.");
+        }
+
+        long Add(Profile profile, CustomerPaymentProfileType paymentProfile) {
+            var stored = Copy<CustomerPaymentProfileExType>(paymentProfile);
+            profile.PaymentProfiles[stored.customerPaymentProfileId = ++lastId] = stored;
+            return lastId;
+        }
+
+        long Add(Profile profile, CustomerAddressType address) {
+            var stored = Copy<CustomerAddressExType>(address);
+            profile.Addresses[stored.customerAddressId = ++lastId] = stored;
+            return lastId;
+        }
+
+        static TValue Find<TKey, TValue>(Dictionary<TKey, TValue> records, TKey id, string what) {
+            TValue record;
+            if (!records.TryGetValue(id, out record))
+                throw new Refusal("E00040", "The " + what + " " + id + " was not found.");
+            return record;
+        }
+
+        static void Remove<TKey, TValue>(Dictionary<TKey, TValue> records, TKey id, string what) {
+            Find(records, id, what);
+            records.Remove(id);
+        }
+
+        // A payment is needed; with testMode or liveMode a card must also pass the Luhn check and not be expired.
+        static void Validate(PaymentType payment, ValidationModeEnum validationMode) {
+            if (payment == null || payment.Item == null)
+                throw new Refusal("E00013", "A payment is required.");
+            if (validationMode != ValidationModeEnum.none && payment.Item is CreditCardType)
+                CheckCard((CreditCardType)payment.Item);
+        }
+
+        static void CheckCard(CreditCardType card) {
+            var number = card.cardNumber ?? "";
+            var sum = 0;
+            for (var i = 0; i < number.Length; i++) {
+                var digit = (number[number.Length - 1 - i] - '0') * (i % 2 + 1);
+                sum += digit / 10 + digit % 10;
+            }
+            if (!Regex.IsMatch(number, @"^\d{13,19}$") || sum % 10 != 0)
+                throw new Refusal("E00027", "The credit card number is invalid.");
+            var expiration = card.expirationDate ?? "";
+            DateTime month;
+            if (!DateTime.TryParseExact(expiration.Substring(0, Math.Min(7, expiration.Length)), "yyyy-MM", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out month) || month.AddMonths(1) <= DateTime.UtcNow)
+                throw new Refusal("E00027", "The credit card has expired.");
+        }
+
+        // Answers numbers as XXXX and their last four digits.
+        static CustomerPaymentProfileMaskedType Mask(CustomerPaymentProfileExType paymentProfile) {
+            var masked = Copy<CustomerPaymentProfileMaskedType>(paymentProfile);
+            masked.payment = Mask(paymentProfile.payment);
+            return masked;
+        }
+
+        static PaymentMaskedType Mask(PaymentType payment) {
+            var card = payment.Item as CreditCardType;
+            if (card != null)
+                return new PaymentMaskedType { Item = new CreditCardSimpleType { cardNumber = Mask(card.cardNumber), expirationDate = card.expirationDate } };
+            var account = Copy<BankAccountMaskedType>(payment.Item);
+            account.routingNumber = Mask(account.routingNumber);
+            account.accountNumber = Mask(account.accountNumber);
+            return new PaymentMaskedType { Item = account };
+        }
+
+        static string Mask(string number) {
+            return number == null ? null : "XXXX" + number.Substring(Math.Max(0, number.Length - 4));
+        }
+
+        static T Copy<T>(object from) where T : new() {
+            var to = new T();
+            Merge(from, to);
+            return to;
+        }
+
+        // Copies what `from` has set onto the properties of `to` that take it: nulls, false flags,
+        // and values whose xSpecified flag is false are left out.
+        static void Merge(object from, object to) {
+            foreach (var property in from.GetType().GetProperties()) {
+                var target = to.GetType().GetProperty(property.Name);
+                var value = property.GetValue(from);
+                var specified = from.GetType().GetProperty(property.Name + "Specified");
+                if (target != null && target.PropertyType.IsInstanceOfType(value) && !false.Equals(value) && !false.Equals(specified?.GetValue(from)))
+                    target.SetValue(to, value);
+            }
         }
     }
 }
