@@ -25,9 +25,23 @@ namespace GatewayStandIn {
             public readonly Dictionary<long, CustomerAddressExType> Addresses = new Dictionary<long, CustomerAddressExType>();
         }
 
+        class Transaction {
+            public TransactionDetailsType Details;
+            public CustomerPaymentProfileExType PaymentProfile;
+            public string AccountType;
+            public decimal Refunded;
+        }
+
+        const string Pending = "authorizedPendingCapture", Settled = "settledSuccessfully", Refund = "refundTransaction";
+
         readonly string name, transactionKey;
 
         readonly Dictionary<long, Profile> profiles = new Dictionary<long, Profile>();
+
+        readonly Dictionary<string, Transaction> transactions = new Dictionary<string, Transaction>();
+
+        // Settled transactions, by the UTC day of their settlement.
+        readonly Dictionary<string, BatchDetailsType> batches = new Dictionary<string, BatchDetailsType>();
 
         // The last id given to anything stored here.
         long lastId = 1000;
@@ -168,6 +182,151 @@ namespace GatewayStandIn {
         public GetHostedProfilePageResponseType GetHostedProfilePage(MerchantAuthenticationType merchantAuthentication, long customerProfileId, [System.Xml.Serialization.XmlArrayItemAttribute("setting", IsNullable=false)] SettingType[] hostedProfileSettings) {
             Find(profiles, customerProfileId, "customer profile");
             return new GetHostedProfilePageResponseType { token = Guid.NewGuid().ToString("N") };
+        }
+
+        public CreateCustomerProfileTransactionResponseType CreateCustomerProfileTransaction(MerchantAuthenticationType merchantAuthentication, ProfileTransactionType transaction, string extraOptions) {
+            var order = transaction.Item as ProfileTransOrderType;
+            var prior = transaction.Item as ProfileTransPriorAuthCaptureType;
+            var refund = transaction.Item as ProfileTransRefundType;
+            Transaction done;
+            if (order != null) {
+                var profile = Find(profiles, order.customerProfileId, "customer profile");
+                var paymentProfile = Find(profile.PaymentProfiles, order.customerPaymentProfileId, "payment profile");
+                if (order.customerShippingAddressIdSpecified)
+                    Find(profile.Addresses, order.customerShippingAddressId, "shipping address");
+                CheckAmount(order.amount, decimal.MaxValue);
+                if (paymentProfile.payment.Item is CreditCardType)
+                    CheckCard((CreditCardType)paymentProfile.payment.Item);
+                if (order.splitTenderIdSpecified)
+                    Group(order.splitTenderId);
+                done = Add(order is ProfileTransAuthCaptureType ? "authCaptureTransaction" : "authOnlyTransaction", order.amount, order.order, paymentProfile);
+                done.Details.splitTenderId = order.splitTenderIdSpecified ? order.splitTenderId : lastId;
+                done.Details.splitTenderIdSpecified = true;
+                if (order is ProfileTransAuthCaptureType)
+                    Settle(done, order.amount, Settled);
+            } else if (prior != null) {
+                done = Find(transactions, prior.transId ?? "", "transaction");
+                CheckStatus(done, Pending);
+                CheckAmount(prior.amount, done.Details.authAmount);
+                Settle(done, prior.amount, Settled);
+            } else if (refund != null) {
+                var charge = Find(transactions, refund.transId ?? "", "transaction");
+                CheckStatus(charge, Settled);
+                CheckAmount(refund.amount, charge.Details.settleAmount - charge.Refunded);
+                charge.Refunded += refund.amount;
+                done = Add(Refund, refund.amount, charge.Details.order, charge.PaymentProfile);
+                Settle(done, refund.amount, "refundSettledSuccessfully");
+            } else {
+                done = Find(transactions, ((ProfileTransVoidType)transaction.Item).transId ?? "", "transaction");
+                CheckStatus(done, Pending);
+                done.Details.transactionStatus = "voided";
+            }
+            return new CreateCustomerProfileTransactionResponseType { transId = done.Details.transId };
+        }
+
+        // Voids or captures the group's authorizations that are still pending; held leaves them.
+        public UpdateSplitTenderGroupResponseType UpdateSplitTenderGroup(MerchantAuthenticationType merchantAuthentication, long splitTenderId, SplitTenderStatusEnum splitTenderStatus) {
+            foreach (var transaction in Group(splitTenderId).Where(t => t.Details.transactionStatus == Pending)) {
+                if (splitTenderStatus == SplitTenderStatusEnum.voided)
+                    transaction.Details.transactionStatus = "voided";
+                else if (splitTenderStatus == SplitTenderStatusEnum.completed)
+                    Settle(transaction, transaction.Details.authAmount, Settled);
+            }
+            return new UpdateSplitTenderGroupResponseType();
+        }
+
+        public GetTransactionDetailsResponseType GetTransactionDetails(MerchantAuthenticationType merchantAuthentication, string transId) {
+            return new GetTransactionDetailsResponseType { transaction = Find(transactions, transId ?? "", "transaction").Details };
+        }
+
+        public GetSettledBatchListResponseType GetSettledBatchList(MerchantAuthenticationType merchantAuthentication, GetSettledBatchListRequestType request) {
+            var batchList = batches.Values.Where(b => (!request.firstSettlementDateSpecified || b.settlementTimeUTC >= request.firstSettlementDate.ToUniversalTime())
+                && (!request.lastSettlementDateSpecified || b.settlementTimeUTC <= request.lastSettlementDate.ToUniversalTime()));
+            return new GetSettledBatchListResponseType { batchList = batchList.Select(b => request.includeStatistics ? WithStatistics(b) : b).ToArray() };
+        }
+
+        public GetBatchStatisticsResponseType GetBatchStatistics(MerchantAuthenticationType merchantAuthentication, GetBatchStatisticsRequestType request) {
+            return new GetBatchStatisticsResponseType { batch = WithStatistics(Find(batches, request.batchId ?? "", "batch")) };
+        }
+
+        public GetTransactionListResponseType GetTransactionList(MerchantAuthenticationType merchantAuthentication, GetTransactionListRequestType request) {
+            var batch = Find(batches, request.batchId ?? "", "batch");
+            return new GetTransactionListResponseType { transactions = transactions.Values.Where(t => t.Details.batch == batch).Select(Summary).ToArray() };
+        }
+
+        public GetUnsettledTransactionListResponseType GetUnsettledTransactionList(MerchantAuthenticationType merchantAuthentication, GetUnsettledTransactionListRequestType request) {
+            return new GetUnsettledTransactionListResponseType { transactions = transactions.Values.Where(t => t.Details.transactionStatus == Pending).Select(Summary).ToArray() };
+        }
+
+        Transaction Add(string transactionType, decimal amount, OrderType order, CustomerPaymentProfileExType paymentProfile) {
+            var card = paymentProfile.payment.Item as CreditCardType;
+            var details = new TransactionDetailsType { transId = (++lastId).ToString(), submitTimeUTC = DateTime.UtcNow, transactionType = transactionType,
+                transactionStatus = Pending, authAmount = amount, order = order, payment = Mask(paymentProfile.payment) };
+            return transactions[details.transId] = new Transaction { Details = details, PaymentProfile = paymentProfile, AccountType = card == null ? "eCheck" : Brand(card.cardNumber) };
+        }
+
+        static string Brand(string cardNumber) {
+            switch (cardNumber[0]) {
+                case '3': return "AmericanExpress";
+                case '4': return "Visa";
+                case '5': return "MasterCard";
+                case '6': return "Discover";
+                default: return "Other";
+            }
+        }
+
+        void Settle(Transaction transaction, decimal amount, string status) {
+            var now = DateTime.UtcNow;
+            var day = now.ToString("yyyyMMdd");
+            BatchDetailsType batch;
+            if (!batches.TryGetValue(day, out batch))
+                batches[day] = batch = new BatchDetailsType { batchId = day, settlementTimeUTC = now, settlementTimeUTCSpecified = true, settlementState = Settled };
+            transaction.Details.batch = batch;
+            transaction.Details.settleAmount = amount;
+            transaction.Details.transactionStatus = status;
+        }
+
+        List<Transaction> Group(long splitTenderId) {
+            var group = transactions.Values.Where(t => t.Details.splitTenderId == splitTenderId).ToList();
+            if (group.Count == 0)
+                throw new Refusal("E00040", "The split tender group " + splitTenderId + " was not found.");
+            return group;
+        }
+
+        static void CheckStatus(Transaction transaction, string status) {
+            if (transaction.Details.transactionStatus != status)
+                throw new Refusal("E00027", "The transaction " + transaction.Details.transId + " is " + transaction.Details.transactionStatus + ", not " + status + ".");
+        }
+
+        static void CheckAmount(decimal amount, decimal most) {
+            if (amount <= 0)
+                throw new Refusal("E00013", "The amount must be above 0.");
+            if (amount > most)
+                throw new Refusal("E00027", "The amount " + amount + " is more than the " + most + " that it may be.");
+        }
+
+        static TransactionSummaryType Summary(Transaction transaction) {
+            var summary = Copy<TransactionSummaryType>(transaction.Details);
+            var payment = transaction.Details.payment.Item;
+            summary.submitTimeLocal = summary.submitTimeUTC.ToLocalTime();
+            summary.invoiceNumber = transaction.Details.order?.invoiceNumber;
+            summary.firstName = transaction.PaymentProfile.billTo?.firstName;
+            summary.lastName = transaction.PaymentProfile.billTo?.lastName;
+            summary.accountType = transaction.AccountType;
+            summary.accountNumber = payment is CreditCardSimpleType ? ((CreditCardSimpleType)payment).cardNumber : ((BankAccountMaskedType)payment).accountNumber;
+            return summary;
+        }
+
+        // Charge and refund amounts and counts per account type.
+        BatchDetailsType WithStatistics(BatchDetailsType batch) {
+            var withStatistics = Copy<BatchDetailsType>(batch);
+            withStatistics.statistics = transactions.Values.Where(t => t.Details.batch == batch).GroupBy(t => t.AccountType).Select(g => {
+                var refunds = g.Where(t => t.Details.transactionType == Refund).ToList();
+                var charges = g.Except(refunds).ToList();
+                return new BatchStatisticType { accountType = g.Key, chargeAmount = charges.Sum(t => t.Details.settleAmount), chargeCount = charges.Count,
+                    refundAmount = refunds.Sum(t => t.Details.settleAmount), refundCount = refunds.Count };
+            }).ToArray();
+            return withStatistics;
         }
 
         void CheckUnique(string merchantCustomerId, long customerProfileId) {

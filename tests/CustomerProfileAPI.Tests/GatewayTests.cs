@@ -17,5 +17,18 @@ namespace CustomerProfileAPI.Tests {
             GatewayStandIn.Program.Start(port, merchant.name, merchant.transactionKey);
             service = new Service { Url = "http://localhost:" + port + "/" };
         }
+
+        protected static CustomerPaymentProfileType Card(string number, string expirationDate = "2035-12") {
+            return new CustomerPaymentProfileType {
+                billTo = new CustomerAddressType { firstName = "Ada", lastName = "Byron" },
+                payment = new PaymentType { Item = new CreditCardType { cardNumber = number, expirationDate = expirationDate } } };
+        }
+
+        protected static CustomerPaymentProfileType BankAccount() {
+            return new CustomerPaymentProfileType {
+                billTo = new CustomerAddressType { firstName = "Grace", lastName = "Hopper" },
+                payment = new PaymentType { Item = new BankAccountType {
+                    accountType = BankAccountTypeEnum.checking, accountTypeSpecified = true, routingNumber = "121042882", accountNumber = "123456789", nameOnAccount = "Grace Hopper" } } };
+        }
     }
 }

@@ -5,17 +5,6 @@ using Xunit;
 
 namespace CustomerProfileAPI.Tests {
     public class ProfileTests : GatewayTests {
-        static CustomerPaymentProfileType Card(string number, string expirationDate = "2035-12") {
-            return new CustomerPaymentProfileType {
-                billTo = new CustomerAddressType { firstName = "Ada", lastName = "Byron" },
-                payment = new PaymentType { Item = new CreditCardType { cardNumber = number, expirationDate = expirationDate } } };
-        }
-
-        static CustomerPaymentProfileType BankAccount() {
-            return new CustomerPaymentProfileType { payment = new PaymentType { Item = new BankAccountType {
-                accountType = BankAccountTypeEnum.checking, accountTypeSpecified = true, routingNumber = "121042882", accountNumber = "123456789", nameOnAccount = "Ada Byron" } } };
-        }
-
         long CreateProfile(string merchantCustomerId) {
             var created = service.CreateCustomerProfile(merchant, new CustomerProfileType { merchantCustomerId = merchantCustomerId }, ValidationModeEnum.none);
             Assert.Equal(MessageTypeEnum.Ok, created.resultCode);
