@@ -43,6 +43,10 @@ namespace GatewayStandIn {
         // Settled transactions, by the UTC day of their settlement.
         readonly Dictionary<string, BatchDetailsType> batches = new Dictionary<string, BatchDetailsType>();
 
+        readonly Dictionary<long, ARBSubscriptionType> subscriptions = new Dictionary<long, ARBSubscriptionType>();
+
+        readonly HashSet<long> canceled = new HashSet<long>();
+
         // The last id given to anything stored here.
         long lastId = 1000;
 
@@ -78,6 +82,43 @@ namespace GatewayStandIn {
 
         public ANetApiResponseType AuthenticateTest(MerchantAuthenticationType merchantAuthentication) {
             return new ANetApiResponseType();
+        }
+
+        public ARBCreateSubscriptionResponseType ARBCreateSubscription(MerchantAuthenticationType merchantAuthentication, ARBSubscriptionType subscription) {
+            Check(subscription);
+            subscriptions[++lastId] = subscription;
+            return new ARBCreateSubscriptionResponseType { subscriptionId = lastId };
+        }
+
+        // Changes what the caller sends; a canceled subscription stays as it is.
+        public ARBUpdateSubscriptionResponseType ARBUpdateSubscription(MerchantAuthenticationType merchantAuthentication, long subscriptionId, ARBSubscriptionType subscription) {
+            var updated = Copy<ARBSubscriptionType>(Find(subscriptions, subscriptionId, "subscription"));
+            if (canceled.Contains(subscriptionId))
+                throw new Refusal("E00037", "The subscription " + subscriptionId + " is canceled and can't be updated.");
+            Merge(subscription, updated);
+            Check(updated);
+            subscriptions[subscriptionId] = updated;
+            return new ARBUpdateSubscriptionResponseType();
+        }
+
+        public ARBCancelSubscriptionResponseType ARBCancelSubscription(MerchantAuthenticationType merchantAuthentication, long subscriptionId) {
+            Find(subscriptions, subscriptionId, "subscription");
+            if (!canceled.Add(subscriptionId))
+                throw new Refusal("E00037", "The subscription " + subscriptionId + " is already canceled.");
+            return new ARBCancelSubscriptionResponseType();
+        }
+
+        public ARBGetSubscriptionStatusResponseType ARBGetSubscriptionStatus(MerchantAuthenticationType merchantAuthentication, long subscriptionId) {
+            Find(subscriptions, subscriptionId, "subscription");
+            return new ARBGetSubscriptionStatusResponseType { status = canceled.Contains(subscriptionId) ? ARBSubscriptionStatusEnum.canceled : ARBSubscriptionStatusEnum.active, statusSpecified = true };
+        }
+
+        // A subscription needs a payment schedule with an interval and a start date, an amount above 0 and a payment.
+        static void Check(ARBSubscriptionType subscription) {
+            if (subscription.paymentSchedule?.interval == null || !subscription.paymentSchedule.startDateSpecified)
+                throw new Refusal("E00013", "A payment schedule with an interval and a start date is required.");
+            CheckAmount(subscription.amount, decimal.MaxValue);
+            Validate(subscription.payment, ValidationModeEnum.none);
         }
 
         public CreateCustomerProfileResponseType CreateCustomerProfile(MerchantAuthenticationType merchantAuthentication, CustomerProfileType profile, ValidationModeEnum validationMode) {
