@@ -39,7 +39,7 @@ namespace CustomerProfileAPI.Tests {
             var deleted = service.GetCustomerProfile(merchant, created.customerProfileId);
             Assert.Equal(MessageTypeEnum.Error, deleted.resultCode);
             Assert.Equal("E00040", deleted.messages[0].code);
-            Assert.DoesNotContain(created.customerProfileId, service.GetCustomerProfileIds(merchant).ids ?? new long[0]);
+            Assert.DoesNotContain(created.customerProfileId, service.GetCustomerProfileIds(merchant).ids);
         }
 
         [Fact]
