@@ -236,8 +236,7 @@ namespace GatewayStandIn {
                 if (order.customerShippingAddressIdSpecified)
                     Find(profile.Addresses, order.customerShippingAddressId, "shipping address");
                 CheckAmount(order.amount, decimal.MaxValue);
-                if (paymentProfile.payment.Item is CreditCardType)
-                    CheckCard((CreditCardType)paymentProfile.payment.Item);
+                Validate(paymentProfile.payment, ValidationModeEnum.liveMode);
                 if (order.splitTenderIdSpecified)
                     Group(order.splitTenderId);
                 done = Add(order is ProfileTransAuthCaptureType ? "authCaptureTransaction" : "authOnlyTransaction", order.amount, order.order, paymentProfile);
