@@ -2,7 +2,7 @@
 // without the real gateway. It keeps everything in memory and computes each answer from what it was sent.
 // Usage: mono GatewayStandIn.exe <port> <merchant name> <transaction key>
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Net;
 using System.Reflection;
 using System.Threading;
@@ -17,7 +17,8 @@ namespace GatewayStandIn {
 
         static readonly string Namespace = ((WebServiceBindingAttribute)Attribute.GetCustomAttribute(typeof(Service), typeof(WebServiceBindingAttribute))).Namespace;
 
-        static readonly Dictionary<string, XmlSerializer[]> serializers = new Dictionary<string, XmlSerializer[]>();
+        // Shared by every stand-in that this process starts, as the tests start one each with its own thread.
+        static readonly ConcurrentDictionary<string, XmlSerializer[]> serializers = new ConcurrentDictionary<string, XmlSerializer[]>();
 
         public static void Main(string[] args) {
             Start(int.Parse(args[0]), args[1], args[2]);
