@@ -90,11 +90,16 @@ namespace GatewayStandIn {
             return new ARBCreateSubscriptionResponseType { subscriptionId = lastId };
         }
 
-        // Changes what the caller sends; a canceled subscription stays as it is.
+        // Changes what the caller sends, in the payment schedule too; a canceled subscription stays as it is.
         public ARBUpdateSubscriptionResponseType ARBUpdateSubscription(MerchantAuthenticationType merchantAuthentication, long subscriptionId, ARBSubscriptionType subscription) {
             var updated = Copy<ARBSubscriptionType>(Find(subscriptions, subscriptionId, "subscription"));
             if (canceled.Contains(subscriptionId))
                 throw new Refusal("E00037", "The subscription " + subscriptionId + " is canceled and can't be updated.");
+            if (subscription.paymentSchedule != null) {
+                var schedule = Copy<PaymentScheduleType>(updated.paymentSchedule);
+                Merge(subscription.paymentSchedule, schedule);
+                subscription.paymentSchedule = schedule;
+            }
             Merge(subscription, updated);
             Check(updated);
             subscriptions[subscriptionId] = updated;

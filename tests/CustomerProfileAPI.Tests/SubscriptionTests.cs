@@ -21,7 +21,8 @@ namespace CustomerProfileAPI.Tests {
             Assert.NotEqual(card.subscriptionId, account.subscriptionId);
             Assert.Equal(ARBSubscriptionStatusEnum.active, service.ARBGetSubscriptionStatus(merchant, card.subscriptionId).status);
 
-            var update = new ARBSubscriptionType { amount = 12.5m, amountSpecified = true };
+            var update = new ARBSubscriptionType { amount = 12.5m, amountSpecified = true,
+                paymentSchedule = new PaymentScheduleType { totalOccurrences = 24, totalOccurrencesSpecified = true } };
             Assert.Equal(MessageTypeEnum.Ok, service.ARBUpdateSubscription(merchant, card.subscriptionId, update).resultCode);
             Assert.Equal(MessageTypeEnum.Error, service.ARBUpdateSubscription(merchant, card.subscriptionId, new ARBSubscriptionType { amount = 0m, amountSpecified = true }).resultCode);
 
