@@ -20,10 +20,6 @@ namespace CustomerProfileAPI.CustomerProfileWS {
         
         private bool trialOccurrencesFieldSpecified;
 
-
-        public PaymentScheduleType() {
-        }
-        
         public PaymentScheduleTypeInterval interval {
             get {
                 return this.intervalField;
